@@ -1,0 +1,18 @@
+using Metaheuristics.MetaFrameworks;
+
+
+namespace Metaheuristics.Components
+{
+    public enum Types {
+        ByCenterElementSwapped
+    }
+
+    public enum TypeEvaluation
+    {
+        Compactness,
+        DiameterAverageIntra,
+        CompactnessHomogeneity
+
+
+    }
+}
