@@ -19,7 +19,7 @@ namespace Laboratory
 
             string[] files = { "test1", "Tolucaproblem-Datax001,003,007", "WineD","IRIS-Data", "HeartDataTF"};
 
-            var problem = ParseEngine.Parse("C:\\Users\\Tallanix\\Documents\\Visual Studio 2012\\Projects\\Clustering\\Laboratory\\Files\\" + files[3] + ".txt");
+            var problem = ParseEngine.Parse(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files", files[3] + ".txt"));
 
             var mh = new TS(problem,2);
 

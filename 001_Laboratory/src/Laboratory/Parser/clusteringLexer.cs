@@ -34,7 +34,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__9() {
         try {
             int _type = T__9;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match(61);
             this.state.type = _type;
             this.state.channel = _channel;
@@ -48,7 +48,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__10() {
         try {
             int _type = T__10;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("Cluster problem specification");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -62,7 +62,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__11() {
         try {
             int _type = T__11;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match(40);
             this.state.type = _type;
             this.state.channel = _channel;
@@ -76,7 +76,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__12() {
         try {
             int _type = T__12;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("dissimilarity");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -90,7 +90,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__13() {
         try {
             int _type = T__13;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match(44);
             this.state.type = _type;
             this.state.channel = _channel;
@@ -104,7 +104,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__14() {
         try {
             int _type = T__14;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("objects");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -118,7 +118,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__15() {
         try {
             int _type = T__15;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("var");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -132,7 +132,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__16() {
         try {
             int _type = T__16;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match(41);
             this.state.type = _type;
             this.state.channel = _channel;
@@ -146,7 +146,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__17() {
         try {
             int _type = T__17;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("Caso");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -160,7 +160,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__18() {
         try {
             int _type = T__18;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match("caso");
             this.state.type = _type;
             this.state.channel = _channel;
@@ -174,7 +174,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mT__19() {
         try {
             int _type = T__19;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             this.Match(58);
             this.state.type = _type;
             this.state.channel = _channel;
@@ -188,7 +188,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mID() {
         try {
             int _type = ID;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             if ((((Antlr.Runtime.IIntStream)this.input).LA(1) >= 65 && ((Antlr.Runtime.IIntStream)this.input).LA(1) <= 90) || (((Antlr.Runtime.IIntStream)this.input).LA(1) == 95 || (((Antlr.Runtime.IIntStream)this.input).LA(1) >= 97 && ((Antlr.Runtime.IIntStream)this.input).LA(1) <= 122))) {
                 ((Antlr.Runtime.IIntStream)this.input).Consume();
             }
@@ -227,7 +227,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mINT() {
         try {
             int _type = INT;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             int cnt4 = 0;
             while (true) {
                 int alt4 = 2;
@@ -257,7 +257,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mFLOAT() {
         try {
             int _type = FLOAT;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             int alt9;
             try {
                 alt9 = dfa9.Predict((Antlr.Runtime.IIntStream)this.input);
@@ -424,7 +424,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private void mWS() {
         try {
             int _type = WS;
-            int _channel = Antlr.Runtime.BaseRecognizer.DEFAULT_TOKEN_CHANNEL;
+            int _channel = Antlr.Runtime.BaseRecognizer.DefaultTokenChannel;
             int cnt15 = 0;
             while (true) {
                 int alt15 = 2;
@@ -523,9 +523,9 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
     private class DFA9 : Antlr.Runtime.DFA {
         private const string DFA9_eotS = "\u0006\uffff";
         private const string DFA9_eofS = "\u0006\uffff";
-        private const string DFA9_minS = "";
-        private const string DFA9_maxS = "";
-        private const string DFA9_acceptS = "";
+        private const string DFA9_minS = "\u0001-\u0001.\u0004\uffff";
+        private const string DFA9_maxS = "\u00019\u0001e\u0004\uffff";
+        private const string DFA9_acceptS = "\u0002\uffff\u0001\u0002\u0001\u0004\u0001\u0001\u0001\u0003";
         private const string DFA9_specialS = "\u0006\uffff}>";
         private static readonly string[] DFA9_transitionS;
         private static readonly short[] DFA9_eot;
@@ -537,8 +537,8 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
         private static readonly short[][] DFA9_transition;
         static DFA9() {
             DFA9_transitionS = new string[] {
-                "",
-                "",
+                "\u0001\u0003\u0001\u0002\u0001\uffff\u000a\u0001",
+                "\u0001\u0004\u0001\uffff\u000a\u0001\u000b\uffff\u0001\u0005\u001f\uffff\u0001\u0005",
                 "",
                 "",
                 "",
@@ -573,11 +573,11 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
         }
     }
     private class DFA13 : Antlr.Runtime.DFA {
-        private const string DFA13_eotS = "";
+        private const string DFA13_eotS = "\u0002\uffff\u0001\u000b\u0001\uffff\u0001\u000b\u0001\uffff\u0002\u000b\u0001\uffff\u0001\u000b\u0002\uffff\u0001\u0015\u0002\uffff\u0006\u000b\u0001\uffff\u0004\u000b\u0001 \u0002\u000b\u0001#\u0002\u000b\u0001\uffff\u0001&\u0001\u000b\u0001\uffff\u0002\u000b\u0001\uffff\u0005\u000b\u0001/\u0001\uffff\u0001\u000b\u0001\uffff\u0004\u000b\u00015\u0001\uffff";
         private const string DFA13_eofS = "6\uffff";
-        private const string DFA13_minS = "";
-        private const string DFA13_maxS = "";
-        private const string DFA13_acceptS = "";
+        private const string DFA13_minS = "\u0001\u0009\u0001\uffff\u0001a\u0001\uffff\u0001i\u0001\uffff\u0001b\u0001a\u0001\uffff\u0001a\u0002\uffff\u0001.\u0002\uffff\u0001u\u0002s\u0001j\u0001r\u0001s\u0001\uffff\u0001s\u0001o\u0001s\u0001e\u00010\u0001o\u0001t\u00010\u0001i\u0001c\u0001\uffff\u00010\u0001e\u0001\uffff\u0001m\u0001t\u0001\uffff\u0001r\u0001i\u0001s\u0001 \u0001l\u00010\u0001\uffff\u0001a\u0001\uffff\u0001r\u0001i\u0001t\u0001y\u00010\u0001\uffff";
+        private const string DFA13_maxS = "\u0001z\u0001\uffff\u0001l\u0001\uffff\u0001i\u0001\uffff\u0001b\u0001a\u0001\uffff\u0001a\u0002\uffff\u0001e\u0002\uffff\u0001u\u0002s\u0001j\u0001r\u0001s\u0001\uffff\u0001s\u0001o\u0001s\u0001e\u0001z\u0001o\u0001t\u0001z\u0001i\u0001c\u0001\uffff\u0001z\u0001e\u0001\uffff\u0001m\u0001t\u0001\uffff\u0001r\u0001i\u0001s\u0001 \u0001l\u0001z\u0001\uffff\u0001a\u0001\uffff\u0001r\u0001i\u0001t\u0001y\u0001z\u0001\uffff";
+        private const string DFA13_acceptS = "\u0001\uffff\u0001\u0001\u0001\uffff\u0001\u0003\u0001\uffff\u0001\u0005\u0002\uffff\u0001\u0008\u0001\uffff\u0001\u000b\u0001\u000c\u0001\uffff\u0001\u000e\u0001\u000f\u0006\uffff\u0001\u000d\u000a\uffff\u0001\u0007\u0002\uffff\u0001\u0009\u0002\uffff\u0001\u000a\u0006\uffff\u0001\u0002\u0001\uffff\u0001\u0006\u0005\uffff\u0001\u0004";
         private const string DFA13_specialS = "6\uffff}>";
         private static readonly string[] DFA13_transitionS;
         private static readonly short[] DFA13_eot;
@@ -589,9 +589,9 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
         private static readonly short[][] DFA13_transition;
         static DFA13() {
             DFA13_transitionS = new string[] {
+                "\u0002\u000e\u0002\uffff\u0001\u000e\u0012\uffff\u0001\u000e\u0007\uffff\u0001\u0003\u0001\u0008\u0002\uffff\u0001\u0005\u0002\u000d\u0001\uffff\u000a\u000c\u0001\u000a\u0002\uffff\u0001\u0001\u0003\uffff\u0002\u000b\u0001\u0002\u0017\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u0002\u000b\u0001\u0009\u0001\u0004\u000a\u000b\u0001\u0006\u0006\u000b\u0001\u0007\u0004\u000b",
                 "",
-                "",
-                "",
+                "\u0001\u0010\u000a\uffff\u0001\u000f",
                 "",
                 "\u0001\u0011",
                 "",
@@ -601,7 +601,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
                 "\u0001\u0014",
                 "",
                 "",
-                "",
+                "\u0001\u000d\u0001\uffff\u000a\u000c\u000b\uffff\u0001\u000d\u001f\uffff\u0001\u000d",
                 "",
                 "",
                 "\u0001\u0016",
@@ -615,14 +615,14 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
                 "\u0001\u001d",
                 "\u0001\u001e",
                 "\u0001\u001f",
-                "",
+                "\u000a\u000b\u0007\uffff\u001a\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u001a\u000b",
                 "\u0001!",
                 "\u0001\"",
-                "",
+                "\u000a\u000b\u0007\uffff\u001a\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u001a\u000b",
                 "\u0001$",
                 "\u0001%",
                 "",
-                "",
+                "\u000a\u000b\u0007\uffff\u001a\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u001a\u000b",
                 "\u0001'",
                 "",
                 "\u0001(",
@@ -633,7 +633,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
                 "\u0001,",
                 "\u0001-",
                 "\u0001.",
-                "",
+                "\u000a\u000b\u0007\uffff\u001a\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u001a\u000b",
                 "",
                 "\u00010",
                 "",
@@ -641,7 +641,7 @@ public class clusteringLexer : Antlr.Runtime.Lexer {
                 "\u00012",
                 "\u00013",
                 "\u00014",
-                "",
+                "\u000a\u000b\u0007\uffff\u001a\u000b\u0004\uffff\u0001\u000b\u0001\uffff\u001a\u000b",
                 ""
             };
             DFA13_eot = Antlr.Runtime.DFA.UnpackEncodedString(DFA13_eotS);

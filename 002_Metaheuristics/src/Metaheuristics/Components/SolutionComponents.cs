@@ -11,7 +11,8 @@ namespace Metaheuristics.Components
     {
         Compactness,
         DiameterAverageIntra,
-        CompactnessHomogeneity
+        CompactnessHomogeneity,
+        Complete
 
 
     }

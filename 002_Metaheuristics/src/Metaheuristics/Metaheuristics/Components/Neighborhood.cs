@@ -27,6 +27,12 @@ namespace Metaheuristics.Components
             TypeEvaluation eval)
         {
             Solutions = new List<GenericSolution>();
+            switch (byCenterElementSwapped)
+            {
+                case Types.ByCenterElementSwapped:
+                    CenterElementSwapped(clusterSolution, refPoints, problem, tabulist, eval);
+                    break;
+            }
         }
 
         /// <summary>
@@ -52,6 +58,30 @@ namespace Metaheuristics.Components
                     newSolution.Swapped = new Tuple<int, int>(i, j);
                     //verificacion meta darse a cabo y solucion no sea tabu
                     if (PSet.GoalSatisfied(newSolution, refPoint) && !tabulist.Contains(newSolution))
+                    {
+                        Solutions.Add(newSolution);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///     Metodo que genera una vecindad de una solucion evaluando varias soluciones de referencia
+        /// </summary>
+        /// <param name="refPoints">
+        ///     Soluciones de referencia para analizar con que soluciones de la vecindad se agregaran a la busqueda
+        /// </param>
+        private void CenterElementSwapped(ClusterSolution clusterSolution, GenericSolution[] refPoints,
+            ClusterProblemSpecification problem, TabuList<GenericSolution> tabulist, TypeEvaluation eval)
+        {
+            for (int i = 0; i < clusterSolution.Centers.Length; i++)
+            {
+                for (int j = 0; j < clusterSolution.Elements.Length; j++)
+                {
+                    if ((clusterSolution.Swapped.Item1 == j) || (clusterSolution.Swapped.Item2 == i)) continue;
+                    ClusterSolution newSolution = SwapElemCenter(clusterSolution, i, j, eval, problem);
+                    newSolution.Swapped = new Tuple<int, int>(i, j);
+                    if (PSet.GoalSatisfied(newSolution, refPoints) && !tabulist.Contains(newSolution))
                     {
                         Solutions.Add(newSolution);
                     }
