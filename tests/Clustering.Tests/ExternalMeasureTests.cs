@@ -1,0 +1,46 @@
+using System;
+using Laboratory.Parser;
+using Metaheuristics.Components;
+using Metaheuristics.Evaluation;
+using Metaheuristics.MultiObj.concrete;
+using Xunit;
+
+namespace Clustering.Tests
+{
+    public class ExternalMeasureTests
+    {
+        // Of the six pairs, one is together in both, two apart in both, one together only in current.
+        private static readonly int[] Current = { 1, 1, 2, 2 };
+        private static readonly int[] Optimal = { 1, 1, 1, 2 };
+
+        [Fact]
+        public void MeasuresOfLabelArrays()
+        {
+            Assert.Equal(3.0 / 6, ExternalMeasure.RandIndex(Current, Optimal), 10);
+            Assert.Equal(1.0 / 4, ExternalMeasure.JaccardIndex(Current, Optimal), 10);
+            Assert.Equal(1.0 / 2, ExternalMeasure.F(Current, Optimal), 10);
+            Assert.Equal(0.0, ExternalMeasure.F(new[] { 1, 2, 3 }, new[] { 1, 1, 2 }));
+        }
+
+        [Fact]
+        public void MeasuresOfAParetoSetAnswerTheBestMember()
+        {
+            var problem = Problems.Groups();
+            var pSet = new PSet(Assign(problem, i => 0));
+            pSet.Members.Add(Assign(problem, i => i % 3));
+
+            Assert.Equal(1.0, ExternalMeasure.RandIndex(pSet, problem.Optimal));
+            Assert.Equal(1.0, ExternalMeasure.JaccardIndex(pSet, problem.Optimal));
+            Assert.True(ExternalMeasure.RandIndex(pSet.Members[0].ToArray(), problem.Optimal) < 1.0);
+        }
+
+        // The centers are the objects 0, 1 and 2; every other object goes to the center that center answers.
+        private static ClusterSolution Assign(ClusterProblemSpecification problem, Func<int, int> center)
+        {
+            var elements = new Tuple<int, int>[problem.Objects - 3];
+            for (int i = 3; i < problem.Objects; i++)
+                elements[i - 3] = new Tuple<int, int>(i, center(i));
+            return new ClusterSolution(elements, new[] { 0, 1, 2 }, problem, TypeEvaluation.Complete);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using Metaheuristics.Components;
+using Metaheuristics.MultiObj.concrete;
+using Xunit;
+
+namespace Clustering.Tests
+{
+    public class NeighborhoodTests
+    {
+        [Fact]
+        public void OneReferenceSolutionAdmitsEverySwapThatIsNotTabu()
+        {
+            var problem = Problems.Groups();
+            var solution = new ClusterSolution(9, 3, problem, TypeEvaluation.Complete);
+            var tabuList = new TabuList<GenericSolution>(100);
+            GenericSolution[] refPoints = { solution };
+
+            List<GenericSolution> all = solution.GetNeighborhood(problem, refPoints, tabuList).Solutions;
+            tabuList.Add(new List<GenericSolution> { all[4] });
+            List<GenericSolution> left = solution.GetNeighborhood(problem, refPoints, tabuList).Solutions;
+
+            Assert.Equal(3 * 9, all.Count);
+            Assert.Equal(3 * 9 - 1, left.Count);
+            Assert.DoesNotContain(left, s => s.Equals(all[4]));
+        }
+
+        [Fact]
+        public void TwoReferenceSolutionsAdmitOnlySwapsThatSatisfyTheGoal()
+        {
+            var problem = Problems.Groups();
+            var solution = new ClusterSolution(9, 3, problem, TypeEvaluation.Complete);
+            double[] first = solution.Evaluations;
+            GenericSolution[] refPoints =
+            {
+                Problems.Solution(first[0], first[1]),
+                Problems.Solution(first[0] + 1, first[1] + 1000)
+            };
+
+            List<GenericSolution> neighbors =
+                solution.GetNeighborhood(problem, refPoints, new TabuList<GenericSolution>(100)).Solutions;
+
+            Assert.NotEmpty(neighbors);
+            Assert.True(neighbors.Count < 3 * 9);
+            Assert.All(neighbors, s => Assert.True(PSet.GoalSatisfied((ClusterSolution)s, refPoints)));
+        }
+    }
+}
