@@ -43,5 +43,19 @@ namespace Clustering.Tests
             Assert.True(neighbors.Count < 3 * 9);
             Assert.All(neighbors, s => Assert.True(PSet.GoalSatisfied((ClusterSolution)s, refPoints)));
         }
+
+        [Fact]
+        public void TabuListForgetsTheOldestPastItsCapacity()
+        {
+            var tabuList = new TabuList<GenericSolution>(2);
+            GenericSolution[] added = { Problems.Solution(1, 1), Problems.Solution(2, 2), Problems.Solution(3, 3) };
+
+            tabuList.Add(new List<GenericSolution> { added[0], added[1] });
+            tabuList.Add(new List<GenericSolution> { added[2] });
+
+            Assert.False(tabuList.Contains(added[0]));
+            Assert.True(tabuList.Contains(added[1]));
+            Assert.True(tabuList.Contains(added[2]));
+        }
     }
 }
