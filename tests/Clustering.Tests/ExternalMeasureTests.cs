@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Laboratory.Parser;
 using Metaheuristics.Components;
 using Metaheuristics.Evaluation;
@@ -27,20 +29,22 @@ namespace Clustering.Tests
         {
             var problem = Problems.Groups();
             var pSet = new PSet(Assign(problem, i => 0));
-            pSet.Members.Add(Assign(problem, i => i % 3));
+            pSet.Members.Add(Assign(problem, i => i / 4 * 4));
 
             Assert.Equal(1.0, ExternalMeasure.RandIndex(pSet, problem.Optimal));
             Assert.Equal(1.0, ExternalMeasure.JaccardIndex(pSet, problem.Optimal));
             Assert.True(ExternalMeasure.RandIndex(pSet.Members[0].ToArray(), problem.Optimal) < 1.0);
         }
 
-        // The centers are the objects 0, 1 and 2; every other object goes to the center that center answers.
+        // The centers are the objects 0, 4 and 8; every other object goes to the center that center answers.
         private static ClusterSolution Assign(ClusterProblemSpecification problem, Func<int, int> center)
         {
-            var elements = new Tuple<int, int>[problem.Objects - 3];
-            for (int i = 3; i < problem.Objects; i++)
-                elements[i - 3] = new Tuple<int, int>(i, center(i));
-            return new ClusterSolution(elements, new[] { 0, 1, 2 }, problem, TypeEvaluation.Complete);
+            int[] centers = { 0, 4, 8 };
+            var elements = new List<Tuple<int, int>>();
+            for (int i = 0; i < problem.Objects; i++)
+                if (!centers.Contains(i))
+                    elements.Add(new Tuple<int, int>(i, center(i)));
+            return new ClusterSolution(elements.ToArray(), centers, problem, TypeEvaluation.Complete);
         }
     }
 }

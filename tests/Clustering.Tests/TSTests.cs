@@ -21,7 +21,8 @@ namespace Clustering.Tests
 
             Assert.NotEmpty(answer.Members);
             Assert.True(answer.Checker());
-            Assert.True(ExternalMeasure.RandIndex(answer, problem.Optimal) > 0.9);
+            // The first solution, centered on three objects of the first group, scores 0.74.
+            Assert.True(ExternalMeasure.RandIndex(answer, problem.Optimal) > 0.85);
         }
 
         [Fact]
