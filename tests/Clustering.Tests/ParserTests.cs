@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Laboratory.Parser;
 using Xunit;
 
@@ -27,7 +29,12 @@ namespace Clustering.Tests
                 "Caso 1: (4, 5, 6)\n" +
                 "caso 2: (7, 8, 9)\n");
 
-            ClusterProblemSpecification problem = ParseEngine.Parse(file);
+            // The numbers read the same where the decimal separator is a comma.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            ClusterProblemSpecification problem;
+            try { problem = ParseEngine.Parse(file); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             Assert.Equal(2, problem.Dissimilaritys);
             Assert.Equal(3, problem.Objects);

@@ -497,9 +497,9 @@ public class clusteringParser : Parser {
                     	}
 
                     	if ( i != null )
-                    	  ls.Add( double.Parse(i.Text) );
+                    	  ls.Add( double.Parse(i.Text, System.Globalization.CultureInfo.InvariantCulture) );
                     	else
-                    	  ls.Add( double.Parse(j.Text) );
+                    	  ls.Add( double.Parse(j.Text, System.Globalization.CultureInfo.InvariantCulture) );
 
                     }
                     break;
@@ -538,9 +538,9 @@ public class clusteringParser : Parser {
                     	right = number_list();
                     	PopFollow();
                     	if ( i != null )
-                    	  ls.Add( double.Parse(i.Text) );
+                    	  ls.Add( double.Parse(i.Text, System.Globalization.CultureInfo.InvariantCulture) );
                     	else
-                    	  ls.Add( double.Parse(j.Text) );
+                    	  ls.Add( double.Parse(j.Text, System.Globalization.CultureInfo.InvariantCulture) );
                     	ls.AddRange( right );
 
                     }
