@@ -11,7 +11,8 @@ namespace Clustering.Tests
 {
     public class ExternalMeasureTests
     {
-        // Of the six pairs, one is together in both, two apart in both, one together only in current.
+        // Of the six pairs, one is together in both, two apart in both, one together only in current
+        // and two together only in optimal.
         private static readonly int[] Current = { 1, 1, 2, 2 };
         private static readonly int[] Optimal = { 1, 1, 1, 2 };
 
@@ -20,7 +21,9 @@ namespace Clustering.Tests
         {
             Assert.Equal(3.0 / 6, ExternalMeasure.RandIndex(Current, Optimal), 10);
             Assert.Equal(1.0 / 4, ExternalMeasure.JaccardIndex(Current, Optimal), 10);
-            Assert.Equal(1.0 / 2, ExternalMeasure.F(Current, Optimal), 10);
+            // F weighs precision and recall alike: 1/2 and 1/3 one way, 1/3 and 1/2 the other.
+            Assert.Equal(2.0 / 5, ExternalMeasure.F(Current, Optimal), 10);
+            Assert.Equal(2.0 / 5, ExternalMeasure.F(Optimal, Current), 10);
             Assert.Equal(0.0, ExternalMeasure.F(new[] { 1, 2, 3 }, new[] { 1, 1, 2 }));
         }
 

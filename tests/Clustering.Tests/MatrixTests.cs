@@ -10,7 +10,7 @@ namespace Clustering.Tests
         {
             var matrix = new Matrix(dimension);
             for (int i = 0; i < dimension; i++)
-                for (int j = 0; j < dimension; j++)
+                for (int j = i; j < dimension; j++)
                     matrix[i, j] = value * (i + 1) + j;
             return matrix;
         }
@@ -28,9 +28,13 @@ namespace Clustering.Tests
         }
 
         [Fact]
-        public void IndexerChecksTheRange()
+        public void IndexerChecksTheRangeAndMirrorsTheCells()
         {
             var matrix = new Matrix(2);
+            matrix[1, 0] = 7;
+
+            Assert.Equal(7.0, matrix[1, 0]);
+            Assert.Equal(7.0, matrix[0, 1]);
 
             Assert.Throws<Exception>(() => matrix[2, 0]);
             Assert.Throws<Exception>(() => matrix[0, -1] = 1);

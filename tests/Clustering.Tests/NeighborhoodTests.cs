@@ -45,6 +45,26 @@ namespace Clustering.Tests
         }
 
         [Fact]
+        public void ANeighborSwapsNeitherItsSwappedCenterNorItsSwappedElementAgain()
+        {
+            var problem = Problems.Groups();
+            var start = new ClusterSolution(9, 3, problem, TypeEvaluation.Complete);
+            var tabuList = new TabuList<GenericSolution>(100);
+            double[] refPoint = { double.MaxValue, double.MaxValue };
+            // The neighbors come center by center, element by element: this one swapped center 1 with element 5.
+            var neighbor = (ClusterSolution)start.GetNeighborhood(problem, refPoint, tabuList).Solutions[1 * 9 + 5];
+
+            foreach (Neighborhood neighborhood in new[] {
+                neighbor.GetNeighborhood(problem, refPoint, tabuList),
+                neighbor.GetNeighborhood(problem, new GenericSolution[] { neighbor }, tabuList) })
+            {
+                Assert.Equal(2 * 8, neighborhood.Solutions.Count);
+                Assert.DoesNotContain(neighborhood.Solutions,
+                    s => ((ClusterSolution)s).Swapped.Item1 == 1 || ((ClusterSolution)s).Swapped.Item2 == 5);
+            }
+        }
+
+        [Fact]
         public void TabuListForgetsTheOldestPastItsCapacity()
         {
             var tabuList = new TabuList<GenericSolution>(2);
@@ -56,6 +76,9 @@ namespace Clustering.Tests
             Assert.False(tabuList.Contains(added[0]));
             Assert.True(tabuList.Contains(added[1]));
             Assert.True(tabuList.Contains(added[2]));
+            tabuList.Add(new List<GenericSolution> { added[0], added[0], added[0], added[0] });
+            Assert.False(tabuList.Contains(added[2]));
+            Assert.True(tabuList.Contains(added[0]));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Metaheuristics.Components;
 using Metaheuristics.MultiObj.concrete;
+using Metaheuristics.Utils;
 using Xunit;
 
 namespace Clustering.Tests
@@ -50,6 +51,7 @@ namespace Clustering.Tests
 
             Assert.Equal(new double[] { 1, 2 }, pSet.UpdatebyMinRefPoint(new double[] { 9, 9 }));
             Assert.Equal(new GenericSolution[] { first, second }, pSet.UpdatebySwapRefPoint(new double[] { 9, 9 }));
+            Assert.Equal(new double[] { 2, 3 }, new GenericSolution[] { first, second, Problems.Solution(3, 3) }.GetRefPoint());
         }
 
         [Fact]

@@ -107,9 +107,9 @@ namespace Metaheuristics.MetaFrameworks {
 
             while (j < distanceMatrix.Dimension) {
                 double distance = distanceMatrix[center, j];
-                if (closestCenters.Count < (_k - 1))
+                if (j != center && closestCenters.Count < (_k - 1))
                     closestCenters.Add(j);
-                else {
+                else if (j != center) {
                     Tuple<int, int> maxIndexValue = closestCenters.MinIndexValue();
                     if (maxIndexValue.Item1 < distance)
                         closestCenters[maxIndexValue.Item2] = j;

@@ -87,7 +87,7 @@ namespace Metaheuristics.Utils {
                 for (int j = 0; j < point.Evaluations.Length; j++)
                     refPoint[j] += point.Evaluations[j];
             for (int i = 0; i < refPoint.Length; i++)
-                refPoint[i] /= times;
+                refPoint[i] /= points.Length;
             return refPoint;
         }
 

@@ -151,7 +151,7 @@ namespace Metaheuristics.Components
                     av5 += Math.Abs(avg2 - homogeneityMatrix.Vectors[ind][1]);
                     av6 += Math.Abs(avg3 - homogeneityMatrix.Vectors[ind][2]);
                 }
-                evaluation += av4;
+                evaluation += av4 + av5 + av6;
             }
             return evaluation;
         }

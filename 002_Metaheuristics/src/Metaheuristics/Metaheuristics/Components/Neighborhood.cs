@@ -53,7 +53,7 @@ namespace Metaheuristics.Components
                 for (int j = 0; j < clusterSolution.Elements.Length; j++)
                 {
                     //Vericacion si no se ha hecho un intercambio de los mismos centros y elementos
-                    if ((clusterSolution.Swapped.Item1 == j) || (clusterSolution.Swapped.Item2 == i)) continue;
+                    if ((clusterSolution.Swapped.Item1 == i) || (clusterSolution.Swapped.Item2 == j)) continue;
                     ClusterSolution newSolution = SwapElemCenter(clusterSolution, i, j, eval, problem);
                     newSolution.Swapped = new Tuple<int, int>(i, j);
                     //verificacion meta darse a cabo y solucion no sea tabu
@@ -78,7 +78,7 @@ namespace Metaheuristics.Components
             {
                 for (int j = 0; j < clusterSolution.Elements.Length; j++)
                 {
-                    if ((clusterSolution.Swapped.Item1 == j) || (clusterSolution.Swapped.Item2 == i)) continue;
+                    if ((clusterSolution.Swapped.Item1 == i) || (clusterSolution.Swapped.Item2 == j)) continue;
                     ClusterSolution newSolution = SwapElemCenter(clusterSolution, i, j, eval, problem);
                     newSolution.Swapped = new Tuple<int, int>(i, j);
                     if (PSet.GoalSatisfied(newSolution, refPoints) && !tabulist.Contains(newSolution))

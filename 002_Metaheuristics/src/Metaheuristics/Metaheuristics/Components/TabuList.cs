@@ -17,7 +17,7 @@ namespace Metaheuristics.Components
         public void Add(List<T> source)
         {
             if (_elements.Count + source.Count > Capacity)
-                _elements.RemoveRange(0, System.Math.Abs(_elements.Count + source.Count - Capacity));
+                _elements.RemoveRange(0, System.Math.Min(_elements.Count, _elements.Count + source.Count - Capacity));
             _elements.AddRange(source);
         }
 

@@ -82,7 +82,7 @@ namespace Metaheuristics.Evaluation
         // Medida F de particion de agrupamento
         public static double F(int[] current, int[] optimal)
         {
-            double alfa = System.Math.Pow(0, 2);
+            double alfa = System.Math.Pow(1, 2);
             double pby = P(current, optimal);
             double pbx = R(current, optimal);
 
@@ -124,7 +124,7 @@ namespace Metaheuristics.Evaluation
                     {
                         a++;
                     }
-                    if (current[i] != current[j] && optimal[i] != optimal[j])
+                    if (current[i] != current[j] && optimal[i] == optimal[j])
                     {
                         b++;
                     }
