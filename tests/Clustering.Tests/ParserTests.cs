@@ -33,8 +33,14 @@ namespace Clustering.Tests
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             ClusterProblemSpecification problem;
-            try { problem = ParseEngine.Parse(file); }
-            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            try
+            {
+                problem = ParseEngine.Parse(file);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal(2, problem.Dissimilaritys);
             Assert.Equal(3, problem.Objects);

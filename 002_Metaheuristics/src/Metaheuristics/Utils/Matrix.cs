@@ -12,7 +12,7 @@ namespace Metaheuristics.Utils {
             set {
                 if (!(i >= 0 && j >= 0 && i < this.Dimension && j < this.Dimension))
                     throw new Exception("Index out of range");
-                this._cells[System.Math.Min(i, j), System.Math.Max(i, j)] = value;
+                this._cells[Math.Min(i, j), Math.Max(i, j)] = value;
             }
 
             get {
