@@ -207,8 +207,8 @@ namespace Metaheuristics.Components
                 List<int> cluster = Elements.GetFromKey(center);//Generar el cluster
                 if (cluster.Count > 1)
                 {
-                    int parity = (cluster.Count*(cluster.Count - 1))/2;
-                    evaluation += Intra(cluster, distancesMatrix)/parity;
+                    int pairs = (cluster.Count*(cluster.Count - 1))/2;
+                    evaluation += Intra(cluster, distancesMatrix)/pairs;
                 }
             }
             return evaluation;

@@ -23,11 +23,11 @@ namespace Metaheuristics.Components
         }
 
         public Neighborhood(ClusterSolution clusterSolution, GenericSolution[] refPoints,
-            ClusterProblemSpecification problem, TabuList<GenericSolution> tabulist, Types byCenterElementSwapped,
+            ClusterProblemSpecification problem, TabuList<GenericSolution> tabulist, Types type,
             TypeEvaluation eval)
         {
             Solutions = new List<GenericSolution>();
-            switch (byCenterElementSwapped)
+            switch (type)
             {
                 case Types.ByCenterElementSwapped:
                     CenterElementSwapped(clusterSolution, refPoints, problem, tabulist, eval);

@@ -40,7 +40,7 @@ namespace Metaheuristics.Evaluation
         public static double RandIndex(int[] current, int[] optimal)
         {
             double a = 0, b = 0;
-            int parity = current.Length*(current.Length - 1)/2;
+            int pairs = current.Length*(current.Length - 1)/2;
             for (int i = 0; i < current.Length - 1; i++)
             {
                 for (int j = i + 1; j < current.Length; j++)
@@ -55,13 +55,13 @@ namespace Metaheuristics.Evaluation
                     }
                 }
             }
-            return (a + b)/parity;
+            return (a + b)/pairs;
         }
 
         public static double JaccardIndex(int[] current, int[] optimal)
         {
             double a = 0, b = 0;
-            int parity = current.Length*(current.Length - 1)/2;
+            int pairs = current.Length*(current.Length - 1)/2;
             for (int i = 0; i < current.Length - 1; i++)
             {
                 for (int j = i + 1; j < current.Length; j++)

@@ -110,9 +110,9 @@ namespace Metaheuristics.MetaFrameworks {
                 if (j != center && closestCenters.Count < (_k - 1))
                     closestCenters.Add(j);
                 else if (j != center) {
-                    Tuple<int, int> maxIndexValue = closestCenters.MinIndexValue();
-                    if (maxIndexValue.Item1 < distance)
-                        closestCenters[maxIndexValue.Item2] = j;
+                    Tuple<int, int> minIndexValue = closestCenters.MinIndexValue();
+                    if (minIndexValue.Item1 < distance)
+                        closestCenters[minIndexValue.Item2] = j;
                 }
                 j++;
             }
