@@ -76,7 +76,7 @@ namespace Metaheuristics.Evaluation
                     }
                 }
             }
-            return a/(parity - b);
+            return a/(pairs - b);
         }
 
         // Medida F de particion de agrupamento
@@ -93,7 +93,6 @@ namespace Metaheuristics.Evaluation
         private static double P(int[] current, int[] optimal)
         {
             double a = 0, b = 0;
-            int parity = current.Length*(current.Length - 1)/2;
             for (int i = 0; i < current.Length - 1; i++)
             {
                 for (int j = i + 1; j < current.Length; j++)
@@ -115,7 +114,6 @@ namespace Metaheuristics.Evaluation
         private static double R(int[] current, int[] optimal)
         {
             double a = 0, b = 0;
-            int parity = current.Length*(current.Length - 1)/2;
             for (int i = 0; i < current.Length - 1; i++)
             {
                 for (int j = i + 1; j < current.Length; j++)

@@ -31,13 +31,12 @@ namespace Metaheuristics.MetaFrameworks {
                     Progress.PerformStep();
                 Neighborhood neighborhood = solution.GetNeighborhood(_problem, refPoint, _tabuList);
                 UpdateFrequencyMemory(neighborhood);
-                List<GenericSolution> temporalAdd = neighborhood.Solutions;
                 if (!pSet.Analize(neighborhood.Solutions) || iter % 5 == 0) {
 
                     Diversification(pSet, _tabuList, refPoint, typeEval);
                 }
 
-                _tabuList.Add(temporalAdd);
+                _tabuList.Add(neighborhood.Solutions);
                 refPoint = pSet.UpdatebyMinRefPoint(refPoint);
                 solution.NeighborhoodGenerated = true;
                 solution = (ClusterSolution)pSet.SearchbyAfv(refPoint);
@@ -47,7 +46,7 @@ namespace Metaheuristics.MetaFrameworks {
         }
 
         private void RestartComponents() {
-            _tabuList = new TabuList<GenericSolution>((int)_problem.DissimilarityMatrix[0].Vectors.Count * _k + 100);
+            _tabuList = new TabuList<GenericSolution>(_problem.DissimilarityMatrix[0].Vectors.Count * _k + 100);
             _freqMemory = new Dictionary<int, int>();
         }
 
